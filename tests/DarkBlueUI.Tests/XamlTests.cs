@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Text.RegularExpressions;
 using System.Xml.Linq;
 using Xunit;
@@ -25,6 +26,24 @@ namespace DarkBlue.Tests
             Assert.Equal(Presentation + "Window", window.Name);
             Assert.Equal("DarkBlue.MainWindow", name);
             Assert.Equal(name, (string)window.Attribute(X + "Class"));
+        }
+
+        [Fact]
+        public void AppLoadsCoreAndEveryResourceKeyIsDefined()
+        {
+            Assert.Contains(Load("App.xaml").Descendants(Presentation + "ResourceDictionary"), d => (string)d.Attribute("Source") == "Core.xaml");
+            XElement core = Load("Core.xaml");
+            Assert.Equal("DarkBlue.Core", (string)core.Attribute(X + "Class"));
+
+            foreach (string file in Directory.GetFiles(Src, "*.xaml"))
+            {
+                XElement root = XDocument.Load(file).Root;
+                var defined = core.Descendants().Concat(root.Descendants()).Select(e => (string)e.Attribute(X + "Key"));
+                var used = root.DescendantsAndSelf().Attributes()
+                    .Select(a => Regex.Match(a.Value, @"^\{(?:Static|Dynamic)Resource\s+(?:ResourceKey=)?([^}\s]+)\s*\}$"))
+                    .Where(m => m.Success).Select(m => m.Groups[1].Value);
+                Assert.All(used, key => Assert.True(defined.Contains(key), Path.GetFileName(file) + " uses undefined resource " + key));
+            }
         }
     }
 }
